@@ -16,7 +16,7 @@ namespace ZaldeLio
             CultureInfo.DefaultThreadCurrentCulture = currentCulture;
             Thread.CurrentThread.CurrentUICulture = currentCulture;
             // Localized texts then resolve in this culture, whatever thread reads them.
-            Resources.Culture = currentCulture;
+            ZaldeLio.Properties.Resources.Culture = currentCulture;
         }
     }
 }
