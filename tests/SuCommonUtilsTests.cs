@@ -1,0 +1,22 @@
+using System.IO;
+using Xunit;
+using ZaldeLio.Helper_classes;
+namespace ZaldeLio.Tests
+{
+	public class SuCommonUtilsTests
+	{
+		[Fact]
+		public void ExceptionsCarryLocalizedMessages()
+		{
+			Assert.Equal("Tool version 12 (32-bit) is not supported.", new SuVersionNotSupportedException("Tool", 12, true).Message);
+			Assert.Equal("Tool version 7 (64-bit) is not supported.", new SuVersionNotSupportedException("Tool", 7, false).Message);
+			Assert.Equal("The file /a/b.txt does not exist.", new SuFileNotFoundException("/a/b.txt").Message);
+			Assert.Equal("The directory /a/c does not exist.", new SuDirNotFoundException("/a/c").Message);
+		}
+		[Fact]
+		public void GetCurrentApplicationDirHoldsTheExe()
+		{
+			Assert.True(File.Exists(Path.Combine(SuCommonUtils.GetCurrentApplicationDir(), "ZaldeLio.exe")));
+		}
+	}
+}
