@@ -18,5 +18,23 @@ namespace ZaldeLio.Tests
 		{
 			Assert.True(File.Exists(Path.Combine(SuCommonUtils.GetCurrentApplicationDir(), "ZaldeLio.exe")));
 		}
+		[Fact]
+		public void Is32BitExeReadsTheImageHeader()
+		{
+			byte[] image = new byte[90];
+			image[0] = (byte)'M';
+			image[1] = (byte)'Z';
+			image[60] = 64;
+			image[64] = (byte)'P';
+			image[65] = (byte)'E';
+			image[88] = 0x0b;
+			image[89] = 0x02;
+			string imagePath = Path.GetTempFileName();
+			File.WriteAllBytes(imagePath, image);
+			Assert.True(SuCommonUtils.Is32BitExe(Path.Combine(SuCommonUtils.GetCurrentApplicationDir(), "ZaldeLio.exe")));
+			Assert.False(SuCommonUtils.Is32BitExe(imagePath));
+			Assert.False(SuCommonUtils.Is32BitExe("/no/such.exe"));
+			File.Delete(imagePath);
+		}
 	}
 }

@@ -21,10 +21,9 @@ namespace ZaldeLio.Helper_classes
 		private static extern bool GetBinaryType(string lpApplicationName, out BinaryType lpBinaryType);
 		public static bool Is32BitExe(string strExePath)
 		{
-			// The Win32 result is not checked; only SCS_32BIT_BINARY counts as 32-bit, and a
+			// A failed call gives false; only SCS_32BIT_BINARY counts as 32-bit, and a
 			// 64-bit or DOS image gives false.
-			GetBinaryType(strExePath, out var lpBinaryType);
-			return lpBinaryType == BinaryType.SCS_32BIT_BINARY;
+			return GetBinaryType(strExePath, out var lpBinaryType) && lpBinaryType == BinaryType.SCS_32BIT_BINARY;
 		}
 		public static string GetCurrentApplicationDir()
 		{
