@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
-using ZaldeLio.Helper_Classes;
+using ZaldeLio.Helper_classes;
 namespace ZaldeLio.Controls
 {
 	public class SuImage : System.Windows.Controls.Image

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Media.Imaging;
-namespace ZaldeLio.Helper_Classes
+namespace ZaldeLio.Helper_classes
 {
 	public static class SuImageConverter
 	{
