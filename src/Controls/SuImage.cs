@@ -6,16 +6,16 @@ namespace ZaldeLio.Controls
 {
 	public class SuImage : System.Windows.Controls.Image
 	{
-		public static readonly DependencyProperty BitmapDp;
+		public static readonly DependencyProperty BitmapProperty;
 		public Bitmap Bitmap
 		{
 			get
 			{
-				return (Bitmap)GetValue(BitmapDp);
+				return (Bitmap)GetValue(BitmapProperty);
 			}
 			set
 			{
-				SetValue(BitmapDp, value);
+				SetValue(BitmapProperty, value);
 			}
 		}
 		protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
@@ -31,7 +31,7 @@ namespace ZaldeLio.Controls
 		{
 			// No change callback is registered; the OnPropertyChanged override does the conversion
 			// instead.
-			BitmapDp = DependencyProperty.Register("Bitmap", typeof(Bitmap), typeof(SuImage), new UIPropertyMetadata((PropertyChangedCallback)null));
+			BitmapProperty = DependencyProperty.Register("Bitmap", typeof(Bitmap), typeof(SuImage), new UIPropertyMetadata((PropertyChangedCallback)null));
 		}
 	}
 }
