@@ -31,7 +31,7 @@ namespace ZaldeLio.Controls
 		{
 			// No change callback is registered; the OnPropertyChanged override does the conversion
 			// instead.
-			BitmapProperty = DependencyProperty.Register("Bitmap", typeof(Bitmap), typeof(SuImage), new UIPropertyMetadata((PropertyChangedCallback)null));
+			BitmapProperty = DependencyProperty.Register("Bitmap", typeof(Bitmap), typeof(SuImage), new UIPropertyMetadata(null));
 		}
 	}
 }
