@@ -30,8 +30,7 @@ namespace ZaldeLio.Helper_classes
 			// CodeBase is a file URI, so it goes through Uri to get a local path; the result is
 			// the folder holding this assembly.
 			Uri uri = new Uri(Assembly.GetExecutingAssembly().CodeBase);
-			DirectoryInfo directoryInfo = Directory.GetParent(uri.LocalPath);
-			return directoryInfo.FullName;
+			return Directory.GetParent(uri.LocalPath).FullName;
 		}
 	}
 	public class SuException : Exception

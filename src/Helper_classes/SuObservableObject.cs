@@ -10,8 +10,7 @@ namespace ZaldeLio.Helper_classes
 		{
 			if (this.PropertyChanged != null)
 			{
-				PropertyChangedEventArgs e = new PropertyChangedEventArgs(propertyName);
-				this.PropertyChanged(this, e);
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -28,12 +27,11 @@ namespace ZaldeLio.Helper_classes
 		{
 			if (TypeDescriptor.GetProperties(this)[propertyName] == null)
 			{
-				string text = "Invalid property name: " + propertyName;
 				// This only throws when a derived class makes ThrowOnInvalidPropertyName true;
 				// otherwise an unknown name passes silently.
 				if (this.ThrowOnInvalidPropertyName)
 				{
-					throw new Exception(text);
+					throw new Exception("Invalid property name: " + propertyName);
 				}
 			}
 		}
