@@ -7,8 +7,5 @@ namespace ZaldeLio.Controls
 	/// </summary>
 	public class SuConfirmButton : Button
 	{
-		static SuConfirmButton()
-		{
-		}
 	}
 }

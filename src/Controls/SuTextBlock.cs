@@ -7,8 +7,5 @@ namespace ZaldeLio.Controls
 	/// </summary>
 	public class SuTextBlock : TextBlock
 	{
-		static SuTextBlock()
-		{
-		}
 	}
 }
